@@ -1,0 +1,65 @@
+using DeviceId;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Maui.Storage;
+
+namespace MCMS_APP.Services
+{
+    public class MAUI_Dbcontext : DbContext
+    {
+        public DbSet<Modules.Notif> notifications { get; set; }
+        public DbSet<Modules.Setting> settings { get; set; }
+        public MAUI_Dbcontext()
+        {
+            if (Database.EnsureCreated() && Database.GetPendingMigrations().Any())
+            {
+                Database.Migrate();
+            }
+        }
+        protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
+        {
+            optionsBuilder.UseSqlite($"FileName={AppServices.GetDatabasePath}",
+                x => { x.MigrationsAssembly("MCMS_APP"); });
+        }
+    }
+}
+
+namespace MCMS_APP.Services
+{
+    using Microsoft.Maui.Devices;
+
+    public static class AppServices
+    {
+        public static string DeviceName
+        {
+            get
+            {
+                string dinfo = DeviceInfo.DeviceType.ToString() + " " +
+                               DeviceInfo.Manufacturer + " " +
+                               DeviceInfo.Idiom.ToString() + " " +
+                               DeviceInfo.Platform.ToString() + " (" +
+                               DeviceInfo.Version?.ToString() + ")";
+                return dinfo;
+            }
+        }
+        public static string GetDatabasePath
+        {
+            get
+            {
+                string db_path = "";
+                string db_name = "MRK.db3";
+                if (DeviceInfo.Platform == DevicePlatform.Android)
+                {
+                    db_path = Path.Combine(FileSystem.AppDataDirectory, db_name);
+                }
+                if (DeviceInfo.Platform == DevicePlatform.iOS)
+                {
+                    SQLitePCL.Batteries_V2.Init();
+                    db_path = Path.Combine(
+                        Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "..",
+                        "Library", db_name);
+                }
+                return db_path;
+            }
+        }
+    }
+}
