@@ -6,7 +6,7 @@ using Android.Runtime;
 using AndroidX.Core.App;
 using MCMS_APP.Modules;
 using MCMS_APP.Services;
-using GaldaNix.IR;
+using MrKiani.IR;
 using System;
 using System.Timers;
 using Microsoft.Extensions.Logging;
@@ -26,7 +26,7 @@ public class CatchNotificationService : Service, IService
 
     private System.Timers.Timer _timer;
 
-    public ALRIVIK_Restful restful => new();
+    public MRK_Restful restful => new();
     /// <summary>
     /// Created in startForegroundService, so it stays null until a START_SERVICE intent arrives.
     /// </summary>

@@ -53,7 +53,7 @@ public class ApiController : ControllerBase
     }
 
     [HttpGet("get_login")]
-    public async Task<ActionResult<Service_Response<Student>>> get_login(string Uname, string Pword)
+    public async Task<ActionResult<Service_Response<Student>>> get_login(string Uname = "", string Pword = "")
     {
         if (string.IsNullOrEmpty(Uname) || string.IsNullOrEmpty(Pword))
             return new Service_Response<Student>("نام کاربری و رمز عبور را وارد کنید !");
@@ -90,7 +90,7 @@ public class ApiController : ControllerBase
         Answer<Student>(reg => Task.FromResult<Student>(reg));
 
     [HttpGet("get_student")]
-    public async Task<ActionResult<Service_Response<Student>>> get_student(string username)
+    public async Task<ActionResult<Service_Response<Student>>> get_student(string username = "")
     {
         var reg = await SignedIn();
         if (reg == null) return new Service_Response<Student>(NotSignedIn);
@@ -99,7 +99,7 @@ public class ApiController : ControllerBase
     }
 
     [HttpGet("get_recovery")]
-    public async Task<ActionResult<Service_Response>> get_recovery(string natCode, string Mobile)
+    public async Task<ActionResult<Service_Response>> get_recovery(string natCode = "", string Mobile = "")
     {
         if (string.IsNullOrEmpty(natCode) || string.IsNullOrEmpty(Mobile))
             return Service_Response.Show("کد ملی و شماره همراه را وارد کنید !");

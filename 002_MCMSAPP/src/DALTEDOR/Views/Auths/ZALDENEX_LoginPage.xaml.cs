@@ -1,18 +1,18 @@
-using DALTEDOR.Services;
+using MCMS_APP.Services;
 using Microsoft.Maui;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Microsoft.Maui.Graphics;
 using System.CodeDom.Compiler;
 
-namespace DALTEDOR.Views.Auths;
+namespace MCMS_APP.Views.Auths;
 
 public partial class ZALDENEX_LoginPage : ContentPage
 {
-    private readonly ALRIVIK_Restful alriVik_Restful;
+    private readonly MRK_Restful alriVik_Restful;
 
 
-    public ZALDENEX_LoginPage(ALRIVIK_Restful alriVik_Restful, ZALDENEX_LoginPageViewModel vm)
+    public ZALDENEX_LoginPage(MRK_Restful alriVik_Restful, ZALDENEX_LoginPageViewModel vm)
 	{
 		InitializeComponent();
 

@@ -1,4 +1,4 @@
-namespace DALTEDOR.Views.Dashboard;
+namespace MCMS_APP.Views.Dashboard;
 
 public partial class ZALDENEX_Dashboard_Profile : ContentPage
 {

@@ -3,7 +3,7 @@ using CommunityToolkit.Maui.Core.Primitives;
 using CommunityToolkit.Maui.Views;
 using Microsoft.Extensions.Logging;
 
-namespace DALTEDOR.Views.Dashboard;
+namespace MCMS_APP.Views.Dashboard;
 
 public partial class ZALDENEX_Dashboard_Videos_Show : ContentPage
 {
