@@ -12,6 +12,7 @@ public partial class AppShellViewModel : BaseViewModel
     [RelayCommand]
     async Task SignOut()
     {
-
+        await ServiceHelper.GetService<MRK_Restful>().Logout();
+        await Shell.Current.GoToAsync("//ZALDENEX_LoginPage");
     }
 }

@@ -29,6 +29,8 @@ namespace MCMS_APP.Services
 
     public static class AppServices
     {
+        /// <summary>This device's id, from the DeviceId package.</summary>
+        public static string DeviceID { get; } = new DeviceIdBuilder().AddMachineName().AddOsVersion().AddUserName().ToString();
         public static string DeviceName
         {
             get

@@ -13,7 +13,8 @@ namespace MCMS_APP.Services
 
     public class MRK_Restful
     {
-        public string API_URL { get { return "https://portal.example"; } }
+        /// <summary>The server's address: the MCMS_API_URL setting, else the portal's own.</summary>
+        public string API_URL { get { return Environment.GetEnvironmentVariable("MCMS_API_URL") ?? "https://portal.example"; } }
         public string API_TOKEN = "";
         private RestClient client
         {

@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.Messaging;
-using MCMS_APP.Classes;
 
 namespace MCMS_APP.Views.Auths;
 

@@ -1,9 +1,5 @@
 using CommunityToolkit.Maui.Views;
 using MCMS_APP.Modules;
-using MCMS_APP.Src.Globals;
-using MCMS_APP.Src.Message;
-using MCMS_APP.Views.AddOn;
-using MCMS_APP.Views.ConsentManage;
 using MrKiani.IR;
 using System.Net.NetworkInformation;
 using System.Text.Json;
@@ -17,6 +13,9 @@ namespace MCMS_APP.Views.Dashboard
             InitializeComponent();
             BindingContext = vm;
         }
+
+        /// <summary>Leaving the dashboard signs the user out.</summary>
+        Task handleLeaveAsync() => Services.ServiceHelper.GetService<Services.MRK_Restful>().Logout();
 
         protected override bool OnBackButtonPressed()
         {
