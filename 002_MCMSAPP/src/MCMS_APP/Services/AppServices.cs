@@ -60,6 +60,11 @@ namespace MCMS_APP.Services
                         Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "..",
                         "Library", db_name);
                 }
+                // Any other platform keeps it in the app's data folder too.
+                if (string.IsNullOrEmpty(db_path))
+                {
+                    db_path = Path.Combine(FileSystem.AppDataDirectory, db_name);
+                }
                 return db_path;
             }
         }

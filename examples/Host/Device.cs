@@ -1,0 +1,129 @@
+// Stand-ins for what a device gives the app: a dispatcher, secure storage, device info, the app
+// data folder and the launcher. Plain net10.0 has none of these.
+using System.Reflection;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Devices;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Storage;
+
+namespace MCMS_Host;
+
+class Dispatcher : IDispatcher, IDispatcherProvider
+{
+    public bool IsDispatchRequired => false;
+    public IDispatcher GetForCurrentThread() => this;
+    public bool Dispatch(Action action) { action(); return true; }
+    public bool DispatchDelayed(TimeSpan delay, Action action) { Task.Delay(delay).ContinueWith(_ => action()); return true; }
+    public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
+}
+
+class Storage(string folder) : ISecureStorage, IFileSystem
+{
+    readonly Dictionary<string, string> values = new();
+    public Task<string> GetAsync(string key) => Task.FromResult(values.GetValueOrDefault(key));
+    public Task SetAsync(string key, string value) { values[key] = value; return Task.CompletedTask; }
+    public bool Remove(string key) => values.Remove(key);
+    public void RemoveAll() => values.Clear();
+    public string CacheDirectory => folder;
+    public string AppDataDirectory => folder;
+    public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(filename));
+    public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(filename));
+}
+
+class DeviceStandIn : IDeviceInfo, ILauncher
+{
+    public string Model => "host";
+    public string Manufacturer => "example";
+    public string Name => Environment.MachineName;
+    public string VersionString => Environment.OSVersion.VersionString;
+    public Version Version => Environment.OSVersion.Version;
+    public DevicePlatform Platform => DevicePlatform.Create("Host");
+    public DeviceIdiom Idiom => DeviceIdiom.Phone;
+    public DeviceType DeviceType => DeviceType.Virtual;
+    public List<string> Opened { get; } = new();
+    public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
+    public Task<bool> OpenAsync(Uri uri) { Opened.Add(uri.ToString()); return Task.FromResult(true); }
+    public Task<bool> OpenAsync(OpenFileRequest request) => Task.FromResult(false);
+    public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
+
+    /// <summary>Puts the stand-ins where the essentials look for them.</summary>
+    public static (DeviceStandIn, Storage) Install(string folder)
+    {
+        DispatcherProvider.SetCurrent(new Dispatcher());
+        Microsoft.Maui.Controls.DependencyService.Register<Microsoft.Maui.Controls.Internals.IFontNamedSizeService, FontSizes>();
+        var device = new DeviceStandIn();
+        var storage = new Storage(folder);
+        Set(typeof(DeviceInfo), "currentImplementation", device);
+        Set(typeof(Launcher), "defaultImplementation", device);
+        Set(typeof(SecureStorage), "defaultImplementation", storage);
+        Set(typeof(FileSystem), "currentImplementation", storage);
+        return (device, storage);
+    }
+
+    static void Set(Type type, string field, object value) =>
+        type.GetField(field, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, value);
+}
+
+class FontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+{
+    public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+    {
+        Microsoft.Maui.Controls.NamedSize.Micro => 10,
+        Microsoft.Maui.Controls.NamedSize.Small => 12,
+        Microsoft.Maui.Controls.NamedSize.Large => 22,
+        _ => 16,
+    };
+}
+
+/// <summary>The host's handler: gives the app's elements the services that the platform gives them.</summary>
+class HostHandler(IServiceProvider services) : Microsoft.Maui.IViewHandler
+{
+    public bool HasContainer { get; set; }
+    public object ContainerView => null;
+    Microsoft.Maui.IView Microsoft.Maui.IViewHandler.VirtualView => VirtualView as Microsoft.Maui.IView;
+    public Microsoft.Maui.Graphics.Size GetDesiredSize(double widthConstraint, double heightConstraint) => Microsoft.Maui.Graphics.Size.Zero;
+    public void PlatformArrange(Microsoft.Maui.Graphics.Rect frame) { }
+    public Microsoft.Maui.IMauiContext MauiContext { get; private set; } = new Microsoft.Maui.MauiContext(services);
+    public object PlatformView => null;
+    public Microsoft.Maui.IElement VirtualView { get; private set; }
+    public void SetMauiContext(Microsoft.Maui.IMauiContext mauiContext) => MauiContext = mauiContext;
+    public void SetVirtualView(Microsoft.Maui.IElement view) => VirtualView = view;
+    public void UpdateValue(string property) { }
+    public void Invoke(string command, object args = null) { }
+    public void DisconnectHandler() { }
+}
+
+/// <summary>
+/// The device's alert dialog: records each alert and answers it with its cancel button. MAUI asks
+/// for it by an internal interface, so the host hands in a proxy.
+/// </summary>
+class Alerts : System.Reflection.DispatchProxy
+{
+    public static List<string> Shown { get; } = new();
+    static readonly Type Subscription = typeof(Microsoft.Maui.Controls.Page).Assembly
+        .GetType("Microsoft.Maui.Controls.Platform.IAlertManagerSubscription");
+
+    public static object Create() =>
+        typeof(System.Reflection.DispatchProxy).GetMethod(nameof(DispatchProxy.Create), 2, Type.EmptyTypes)
+            .MakeGenericMethod(Subscription, typeof(Alerts)).Invoke(null, null);
+
+    protected override object Invoke(System.Reflection.MethodInfo method, object[] args)
+    {
+        if (args[1] is Microsoft.Maui.Controls.Internals.AlertArguments alert)
+        {
+            lock (Shown) Shown.Add($"{alert.Title}: {alert.Message}");
+            Console.WriteLine($"alert: {alert.Title}: {alert.Message}");
+            alert.SetResult(false);
+        }
+        else if (args[1] is Microsoft.Maui.Controls.Internals.ActionSheetArguments sheet)
+            sheet.SetResult(sheet.Cancel);
+        return null;
+    }
+
+    /// <summary>The app's services, with this dialog added.</summary>
+    public class Services(IServiceProvider inner) : IServiceProvider
+    {
+        readonly object alerts = Create();
+        public object GetService(Type type) => type == Subscription ? alerts : inner.GetService(type);
+    }
+}

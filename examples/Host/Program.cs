@@ -1,0 +1,100 @@
+// Example host of the student app: starts it as Android would (MainApplication), then lets a user
+// drive its pages. Commands, one a line on standard input:
+//   go ROUTE            go to a route of AppShell (e.g. //ZALDENEX_LoginPage, ZALDENEX_Dashboard_News)
+//   set FIELD VALUE     set a bound field of the current page's view model
+//   run COMMAND [ARG]   run a bound command (ARG: index into the page's first list)
+//   show                print the current page's view model
+//   wait SECONDS        let the app run (timers, loads)
+using System.Collections;
+using System.Windows.Input;
+using MCMS_APP;
+using MCMS_Host;
+using Microsoft.Maui.Controls;
+
+var folder = Path.Combine(Path.GetTempPath(), "mcms-host");
+Directory.CreateDirectory(folder);
+var (device, _) = DeviceStandIn.Install(folder);
+
+var android = new MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+android.OnCreate();
+var app = (App)android.Services.GetRequiredService<IApplication>();
+app.Handler = new HostHandler(new Alerts.Services(android.Services));
+var window = ((IApplication)app).CreateWindow(null);
+((Window)window).Handler = new HostHandler(new Alerts.Services(android.Services));
+var shell = (Shell)((Window)window).Page;
+shell.Handler = new HostHandler(new Alerts.Services(android.Services));
+Console.WriteLine($"started at {shell.CurrentState?.Location}");
+
+var alerts = new List<string>();
+shell.PropertyChanged += (_, _) => { };
+Console.SetOut(Console.Out);
+
+string line;
+while ((line = Console.ReadLine()) != null)
+{
+    var words = line.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+    if (words.Length == 0) continue;
+    try
+    {
+        var page = Current(shell);
+        var vm = page?.BindingContext;
+        switch (words[0])
+        {
+            case "go":
+                await shell.GoToAsync(words[1]);
+                await Settle(shell);
+                Console.WriteLine($"at {shell.CurrentState.Location}");
+                break;
+            case "set":
+                vm.GetType().GetProperty(words[1]).SetValue(vm, words.Length > 2 ? words[2] : "");
+                break;
+            case "run":
+                var command = (ICommand)vm.GetType().GetProperty(words[1]).GetValue(vm);
+                object arg = words.Length > 2 ? FirstList(vm)?[int.Parse(words[2])] : null;
+                if (command is CommunityToolkit.Mvvm.Input.IAsyncRelayCommand run) await run.ExecuteAsync(arg);
+                else command.Execute(arg);
+                await Settle(shell);
+                Console.WriteLine($"at {shell.CurrentState.Location}");
+                break;
+            case "show":
+                Show(vm);
+                break;
+            case "wait":
+                await Task.Delay(TimeSpan.FromSeconds(double.Parse(words[1])));
+                break;
+        }
+    }
+    catch (Exception e) { Console.WriteLine($"error: {e.GetBaseException().Message}"); }
+}
+Console.WriteLine("opened: " + string.Join(", ", device.Opened));
+foreach (var n in Plugin.LocalNotification.LocalNotificationCenter.Current.Shown)
+    Console.WriteLine($"notice shown: {n.NotificationId} {n.Title}: {n.Description}");
+
+static async Task Settle(Shell shell)
+{
+    // Let the page's loads end.
+    for (int i = 0; i < 50 && Current(shell)?.BindingContext is BaseViewModel { IsBusy: true }; i++)
+        await Task.Delay(100);
+    await Task.Delay(300);
+}
+
+// The page on top: a pushed page, else the content of the current route (no platform creates it here).
+static Page Current(Shell shell) =>
+    shell.Navigation.NavigationStack.LastOrDefault() ??
+    ((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
+
+static IList FirstList(object vm) =>
+    vm.GetType().GetProperties().Select(p => p.GetValue(vm)).OfType<IList>().FirstOrDefault();
+
+static void Show(object vm)
+{
+    Console.WriteLine(vm.GetType().Name);
+    foreach (var p in vm.GetType().GetProperties().Where(p => !typeof(ICommand).IsAssignableFrom(p.PropertyType)))
+    {
+        var value = p.GetValue(vm);
+        var text = value is IEnumerable list and not string
+            ? Newtonsoft.Json.JsonConvert.SerializeObject(list)
+            : value is { } v && v.GetType().Namespace == "MCMS_APP.Modules" ? Newtonsoft.Json.JsonConvert.SerializeObject(v) : value?.ToString();
+        Console.WriteLine($"  {p.Name} = {text}");
+    }
+}
