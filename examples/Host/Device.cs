@@ -8,7 +8,7 @@ using Microsoft.Maui.Storage;
 
 namespace MCMS_Host;
 
-class Dispatcher : IDispatcher, IDispatcherProvider
+public class Dispatcher : IDispatcher, IDispatcherProvider
 {
     public bool IsDispatchRequired => false;
     public IDispatcher GetForCurrentThread() => this;
@@ -17,7 +17,7 @@ class Dispatcher : IDispatcher, IDispatcherProvider
     public IDispatcherTimer CreateTimer() => throw new NotSupportedException();
 }
 
-class Storage(string folder) : ISecureStorage, IFileSystem
+public class Storage(string folder) : ISecureStorage, IFileSystem
 {
     readonly Dictionary<string, string> values = new();
     public Task<string> GetAsync(string key) => Task.FromResult(values.GetValueOrDefault(key));
@@ -30,7 +30,7 @@ class Storage(string folder) : ISecureStorage, IFileSystem
     public Task<bool> AppPackageFileExistsAsync(string filename) => Task.FromResult(File.Exists(filename));
 }
 
-class DeviceStandIn : IDeviceInfo, ILauncher
+public class DeviceStandIn : IDeviceInfo, ILauncher
 {
     public string Model => "host";
     public string Manufacturer => "example";
@@ -64,7 +64,7 @@ class DeviceStandIn : IDeviceInfo, ILauncher
         type.GetField(field, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, value);
 }
 
-class FontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
+public class FontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
 {
     public double GetNamedSize(Microsoft.Maui.Controls.NamedSize size, Type targetElementType, bool useOldSizes) => size switch
     {
@@ -76,7 +76,7 @@ class FontSizes : Microsoft.Maui.Controls.Internals.IFontNamedSizeService
 }
 
 /// <summary>The host's handler: gives the app's elements the services that the platform gives them.</summary>
-class HostHandler(IServiceProvider services) : Microsoft.Maui.IViewHandler
+public class HostHandler(IServiceProvider services) : Microsoft.Maui.IViewHandler
 {
     public bool HasContainer { get; set; }
     public object ContainerView => null;
@@ -97,7 +97,7 @@ class HostHandler(IServiceProvider services) : Microsoft.Maui.IViewHandler
 /// The device's alert dialog: records each alert and answers it with its cancel button. MAUI asks
 /// for it by an internal interface, so the host hands in a proxy.
 /// </summary>
-class Alerts : System.Reflection.DispatchProxy
+public class Alerts : System.Reflection.DispatchProxy
 {
     public static List<string> Shown { get; } = new();
     static readonly Type Subscription = typeof(Microsoft.Maui.Controls.Page).Assembly
@@ -125,5 +125,25 @@ class Alerts : System.Reflection.DispatchProxy
     {
         readonly object alerts = Create();
         public object GetService(Type type) => type == Subscription ? alerts : inner.GetService(type);
+    }
+}
+
+/// <summary>Starts the app as its Android host does, on the stand-ins above.</summary>
+public static class HostApp
+{
+    public static (Microsoft.Maui.Controls.Shell, DeviceStandIn) Start(string folder)
+    {
+        Directory.CreateDirectory(folder);
+        var (device, _) = DeviceStandIn.Install(folder);
+        var android = new MCMS_APP.MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+        android.OnCreate();
+        var services = new Alerts.Services(android.Services);
+        var app = (MCMS_APP.App)android.Services.GetRequiredService<Microsoft.Maui.IApplication>();
+        app.Handler = new HostHandler(services);
+        var window = (Microsoft.Maui.Controls.Window)((Microsoft.Maui.IApplication)app).CreateWindow(null);
+        window.Handler = new HostHandler(services);
+        var shell = (Microsoft.Maui.Controls.Shell)window.Page;
+        shell.Handler = new HostHandler(services);
+        return (shell, device);
     }
 }

@@ -11,23 +11,9 @@ using MCMS_APP;
 using MCMS_Host;
 using Microsoft.Maui.Controls;
 
-var folder = Path.Combine(Path.GetTempPath(), "mcms-host");
-Directory.CreateDirectory(folder);
-var (device, _) = DeviceStandIn.Install(folder);
-
-var android = new MainApplication(IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-android.OnCreate();
-var app = (App)android.Services.GetRequiredService<IApplication>();
-app.Handler = new HostHandler(new Alerts.Services(android.Services));
-var window = ((IApplication)app).CreateWindow(null);
-((Window)window).Handler = new HostHandler(new Alerts.Services(android.Services));
-var shell = (Shell)((Window)window).Page;
-shell.Handler = new HostHandler(new Alerts.Services(android.Services));
+var (shell, device) = HostApp.Start(Path.Combine(Path.GetTempPath(), "mcms-host"));
 Console.WriteLine($"started at {shell.CurrentState?.Location}");
 
-var alerts = new List<string>();
-shell.PropertyChanged += (_, _) => { };
-Console.SetOut(Console.Out);
 
 string line;
 while ((line = Console.ReadLine()) != null)
