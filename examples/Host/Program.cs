@@ -2,8 +2,9 @@
 // drive its pages. Commands, one a line on standard input:
 //   go ROUTE            go to a route of AppShell (e.g. //ZALDENEX_LoginPage, ZALDENEX_Dashboard_News)
 //   set FIELD VALUE     set a bound field of the current page's view model
-//   run COMMAND [ARG]   run a bound command (ARG: index into the page's first list)
-//   show                print the current page's view model
+//   run COMMAND [ARG]   run a bound command (ARG: i, an item of the page's first list; i.j, of its group i)
+//   click HANDLER       run an event handler of the page, as its button would (e.g. OnPlayClicked)
+//   show                print the current page's view model (and its player, if it has one)
 //   wait SECONDS        let the app run (timers, loads)
 using System.Collections;
 using System.Windows.Input;
@@ -36,14 +37,23 @@ while ((line = Console.ReadLine()) != null)
                 break;
             case "run":
                 var command = (ICommand)vm.GetType().GetProperty(words[1]).GetValue(vm);
-                object arg = words.Length > 2 ? FirstList(vm)?[int.Parse(words[2])] : null;
+                // ARG "i" is item i of the page's first list, "i.j" item j of its group i.
+                object arg = null;
+                foreach (var index in words.Length > 2 ? words[2].Split('.') : [])
+                    arg = ((arg as IList) ?? FirstList(vm))[int.Parse(index)];
                 if (command is CommunityToolkit.Mvvm.Input.IAsyncRelayCommand run) await run.ExecuteAsync(arg);
                 else command.Execute(arg);
                 await Settle(shell);
                 Console.WriteLine($"at {shell.CurrentState.Location}");
                 break;
+            case "click":
+                page.GetType().GetMethod(words[1], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(page, [page, EventArgs.Empty]);
+                Player(page);
+                break;
             case "show":
                 Show(vm);
+                Player(page);
                 break;
             case "wait":
                 await Task.Delay(TimeSpan.FromSeconds(double.Parse(words[1])));
@@ -68,6 +78,13 @@ static async Task Settle(Shell shell)
 static Page Current(Shell shell) =>
     shell.Navigation.NavigationStack.LastOrDefault() ??
     ((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
+
+static void Player(Page page)
+{
+    foreach (var f in page.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+        if (f.GetValue(page) is CommunityToolkit.Maui.Views.MediaElement m)
+            Console.WriteLine($"  {f.Name}: {m.CurrentState} {m.Position}/{m.Duration} speed {m.Speed} volume {m.Volume:P0} mute {m.ShouldMute} aspect {m.Aspect} source {m.Source}");
+}
 
 static IList FirstList(object vm) =>
     vm.GetType().GetProperties().Select(p => p.GetValue(vm)).OfType<IList>().FirstOrDefault();
