@@ -1,4 +1,5 @@
 using System;using System.Collections.Generic;
+using Java.Interop;
 using Android.Runtime;
 
 namespace Android.Support.V4.Media.Session {

@@ -9,12 +9,61 @@ namespace Android.Runtime
 
 namespace Android.OS
 {
-    public interface IBinder { }
+    using Android.Runtime;
+
+    public interface IBinder : IJavaObject { }
+    public interface IInterface : IJavaObject { IBinder AsBinder(); }
+    public interface IParcelableCreator : IJavaObject { }
+    public interface IParcelable : IJavaObject
+    {
+        int DescribeContents();
+        void WriteToParcel(Parcel dest, [GeneratedEnum] ParcelableWriteFlags flags);
+    }
+    [Flags]
+    public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public class Bundle(IntPtr handle, JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+    [Register("android/os/Handler", DoNotGenerateAcw = true)]
+    public class Handler(IntPtr handle, JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+    [Register("android/os/ResultReceiver", DoNotGenerateAcw = true)]
+    public class ResultReceiver(IntPtr handle, JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+    [Register("android/os/Parcel", DoNotGenerateAcw = true)]
+    public sealed class Parcel(IntPtr handle, JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+}
+
+namespace Android.Net
+{
+    [Android.Runtime.Register("android/net/Uri", DoNotGenerateAcw = true)]
+    public abstract class Uri(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+}
+
+namespace Android.Views
+{
+    [Android.Runtime.Register("android/view/KeyEvent", DoNotGenerateAcw = true)]
+    public class KeyEvent(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+}
+
+namespace Android.Media.Session
+{
+    using Android.Runtime;
+
+    /// <summary>The platform media session; its Java side is in JavaClasses.cs.</summary>
+    [Register("android/media/session/MediaSession", DoNotGenerateAcw = true)]
+    public sealed class MediaSession : Java.Lang.Object
+    {
+        public MediaSession(Android.Content.Context context, string tag)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            JavaVM.Invoke(Handle, "<init>.(Landroid/content/Context;Ljava/lang/String;)V", [(long)context.Handle, (long)native_tag]);
+        }
+    }
 }
 
 namespace Android.Content
 {
-    public class Context
+    [Android.Runtime.Register("android/content/Context", DoNotGenerateAcw = true)]
+    public class Context : Java.Lang.Object
     {
         public const string NotificationService = "notification";
         static readonly Dictionary<Type, Android.App.Service> running = new();
@@ -53,7 +102,8 @@ namespace Android.Content
         public string ClassName { get; } = className;
     }
 
-    public class Intent
+    [Android.Runtime.Register("android/content/Intent", DoNotGenerateAcw = true)]
+    public class Intent : Java.Lang.Object
     {
         readonly Dictionary<string, object> extras = new();
         public Intent(Context context, Type type) { Component = type; }
@@ -89,6 +139,9 @@ namespace Android.App
     public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
     [Flags]
     public enum StartCommandFlags { Redelivery = 1, Retry = 2 }
+    [Android.Runtime.Register("android/app/PendingIntent", DoNotGenerateAcw = true)]
+    public sealed class PendingIntent(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : Java.Lang.Object(handle, transfer) { }
+
     public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4, Max = 5 }
 
     public class Application : Context
