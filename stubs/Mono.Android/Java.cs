@@ -304,7 +304,6 @@ namespace Android.Runtime
 
     public static unsafe class JNIEnv
     {
-        public static IntPtr FindClass(string name) => JavaVM.FindClass(name).Handle;
         public static IntPtr GetMethodID(IntPtr javaClass, string name, string signature) => JavaVM.MethodId(name + "." + signature);
         public static IntPtr GetObjectClass(IntPtr handle) => JavaVM.Get(handle).Class.Handle;
         public static string GetClassNameFromInstance(IntPtr handle) => JavaVM.Get(handle).Class.Name.Replace('/', '.');
