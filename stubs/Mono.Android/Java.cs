@@ -122,10 +122,10 @@ namespace Android.Runtime
         public static string MethodKey(IntPtr id) { lock (methodIds) return methodIds[id]; }
 
         /// <summary>A Java class made for a managed type: named by its Register attribute, under its nearest bound base.</summary>
-        public static JavaClass ClassFor(Type type, string name = null)
+        public static JavaClass ClassFor(Type type)
         {
             var register = type.GetCustomAttribute<RegisterAttribute>(false);
-            name ??= register?.Name ?? "managed/" + type.FullName.Replace('.', '/').Replace('+', '$');
+            var name = register?.Name ?? "managed/" + type.FullName.Replace('.', '/').Replace('+', '$');
             if (register?.DoNotGenerateAcw == true) return FindClass(name);
             var super = type.BaseType;
             while (super != null && super.GetCustomAttribute<RegisterAttribute>(false) == null) super = super.BaseType;
@@ -176,7 +176,7 @@ namespace Android.Runtime
             return null;
         }
 
-        static bool IsBinding(Type type) => type.GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw == true || type == typeof(Java.Lang.Object);
+        static bool IsBinding(Type type) => type.GetCustomAttribute<RegisterAttribute>(false)?.DoNotGenerateAcw == true;
 
         static Delegate Connector(string connector, Type declaring)
         {
@@ -207,18 +207,6 @@ namespace Android.Runtime
             : type == typeof(float) ? BitConverter.Int32BitsToSingle((int)raw)
             : type == typeof(double) ? BitConverter.Int64BitsToDouble(raw)
             : (object)(IntPtr)raw;
-
-        public static long ToRaw(object value) => value switch
-        {
-            null => 0,
-            bool b => b ? 1 : 0,
-            int i => i,
-            long l => l,
-            float f => BitConverter.SingleToInt32Bits(f),
-            double d => BitConverter.DoubleToInt64Bits(d),
-            IntPtr p => (long)p,
-            _ => throw new ArgumentException($"{value.GetType()} is not a Java value."),
-        };
 
         /// <summary>The number of parameters in a JNI signature such as <c>(IILjava/lang/String;)V</c>.</summary>
         public static int ParameterCount(string key)
@@ -282,10 +270,10 @@ namespace Android.Runtime
         {
             for (var c = javaClass; c != null; c = c.Super)
             {
-                var bound = LoadedTypes()
+                var type = LoadedTypes()
                     .FirstOrDefault(t => !t.IsAbstract && !t.IsInterface && wanted.IsAssignableFrom(t)
                         && t.GetCustomAttribute<RegisterAttribute>(false)?.Name == c.Name && !t.Name.EndsWith("Invoker"));
-                if (bound != null) return bound;
+                if (type != null) return type;
             }
             return wanted.IsInterface || wanted.IsAbstract ? wanted.Assembly.GetType(wanted.FullName + "Invoker") : null;
         }
@@ -395,16 +383,18 @@ namespace Java.Interop
 
     public unsafe sealed class JniInstanceMethods(JniPeerMembers members)
     {
+        static object Call(string key, IJavaPeerable self, JniArgumentValue* args, JavaClass nonvirtualFrom = null) =>
+            JavaVM.Invoke(self.Handle, key, JavaVM.Args(key, (long*)args), nonvirtualFrom);
         /// <summary>As in Java.Interop: a managed subclass calls the bound class's own Java code, others dispatch virtually.</summary>
         object Virtual(string key, IJavaPeerable self, JniArgumentValue* args) =>
-            JavaVM.Invoke(self.Handle, key, JavaVM.Args(key, (long*)args), self.GetType() == members.ManagedPeerType ? null : members.JniPeerType.Class);
-        object Abstract(string key, IJavaPeerable self, JniArgumentValue* args) => JavaVM.Invoke(self.Handle, key, JavaVM.Args(key, (long*)args));
+            Call(key, self, args, self.GetType() == members.ManagedPeerType ? null : members.JniPeerType.Class);
+        static object Abstract(string key, IJavaPeerable self, JniArgumentValue* args) => Call(key, self, args);
 
         public void InvokeVirtualVoidMethod(string key, IJavaPeerable self, JniArgumentValue* args) => Virtual(key, self, args);
         public bool InvokeVirtualBooleanMethod(string key, IJavaPeerable self, JniArgumentValue* args) => (bool)Virtual(key, self, args);
         public JniObjectReference InvokeVirtualObjectMethod(string key, IJavaPeerable self, JniArgumentValue* args) => new((IntPtr)(Virtual(key, self, args) ?? IntPtr.Zero));
         public JniObjectReference InvokeNonvirtualObjectMethod(string key, IJavaPeerable self, JniArgumentValue* args) =>
-            new((IntPtr)(JavaVM.Invoke(self.Handle, key, JavaVM.Args(key, (long*)args), members.JniPeerType.Class) ?? IntPtr.Zero));
+            new((IntPtr)(Call(key, self, args, members.JniPeerType.Class) ?? IntPtr.Zero));
         public void InvokeAbstractVoidMethod(string key, IJavaPeerable self, JniArgumentValue* args) => Abstract(key, self, args);
         public int InvokeAbstractInt32Method(string key, IJavaPeerable self, JniArgumentValue* args) => (int)Abstract(key, self, args);
         public long InvokeAbstractInt64Method(string key, IJavaPeerable self, JniArgumentValue* args) => (long)Abstract(key, self, args);

@@ -40,15 +40,20 @@ static class JavaClasses
         };
         compat.Methods["addOnActiveChangeListener.(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"] = (self, args) =>
         {
-            if (args[0] == 0) throw new ArgumentException("Listener may not be null");
-            ((List<IntPtr>)self.Fields["listeners"]).Add((IntPtr)args[0]);
+            Listeners(self, args[0]).Add((IntPtr)args[0]);
             return null;
         };
         compat.Methods["removeOnActiveChangeListener.(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"] = (self, args) =>
         {
-            if (args[0] == 0) throw new ArgumentException("Listener may not be null");
-            ((List<IntPtr>)self.Fields["listeners"]).Remove((IntPtr)args[0]);
+            Listeners(self, args[0]).Remove((IntPtr)args[0]);
             return null;
         };
+    }
+
+    /// <summary>The session's listeners, for adding or removing one, which may not be null.</summary>
+    static List<IntPtr> Listeners(JavaInstance self, long listener)
+    {
+        if (listener == 0) throw new ArgumentException("Listener may not be null");
+        return (List<IntPtr>)self.Fields["listeners"];
     }
 }
