@@ -1,5 +1,5 @@
-// Stand-ins for what a device gives the app: a dispatcher, secure storage, device info, the app
-// data folder and the launcher. Plain net10.0 has none of these.
+// Stand-ins for what a device gives the app: a dispatcher, secure storage (a file of the app's data
+// folder), device info, the app data folder and the launcher. Plain net10.0 has none of these.
 using System.Reflection;
 using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
@@ -19,11 +19,15 @@ public class Dispatcher : IDispatcher, IDispatcherProvider
 
 public class Storage(string folder) : ISecureStorage, IFileSystem
 {
-    readonly Dictionary<string, string> values = new();
-    public Task<string> GetAsync(string key) => Task.FromResult(values.GetValueOrDefault(key));
-    public Task SetAsync(string key, string value) { values[key] = value; return Task.CompletedTask; }
-    public bool Remove(string key) => values.Remove(key);
-    public void RemoveAll() => values.Clear();
+    // Secure storage lives in a file of the data folder, so that it outlasts a start, as on a device.
+    readonly string file = Path.Combine(folder, "secure-storage.json");
+    Dictionary<string, string> Values() => File.Exists(file)
+        ? System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(file)) : new();
+    void Save(Dictionary<string, string> values) => File.WriteAllText(file, System.Text.Json.JsonSerializer.Serialize(values));
+    public Task<string> GetAsync(string key) => Task.FromResult(Values().GetValueOrDefault(key));
+    public Task SetAsync(string key, string value) { var values = Values(); values[key] = value; Save(values); return Task.CompletedTask; }
+    public bool Remove(string key) { var values = Values(); var removed = values.Remove(key); Save(values); return removed; }
+    public void RemoveAll() => File.Delete(file);
     public string CacheDirectory => folder;
     public string AppDataDirectory => folder;
     public Task<Stream> OpenAppPackageFileAsync(string filename) => Task.FromResult<Stream>(File.OpenRead(filename));
@@ -144,6 +148,11 @@ public static class HostApp
         window.Handler = new HostHandler(services);
         var shell = (Microsoft.Maui.Controls.Shell)window.Page;
         shell.Handler = new HostHandler(services);
+        // The platform's part of showing the window: its lifecycle, and the page of the current route,
+        // whose appearing starts the app (the splash page).
+        ((Microsoft.Maui.IWindow)window).Created();
+        ((Microsoft.Maui.IWindow)window).Activated();
+        ((Microsoft.Maui.Controls.IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
         return (shell, device);
     }
 }

@@ -2,7 +2,8 @@
 // drive its pages. Commands, one a line on standard input:
 //   go ROUTE            go to a route of AppShell (e.g. //ZALDENEX_LoginPage, ZALDENEX_Dashboard_News)
 //   set FIELD VALUE     set a bound field of the current page's view model
-//   run COMMAND [ARG]   run a bound command (ARG: i, an item of the page's first list; i.j, of its group i)
+//   run COMMAND [ARG]   run a bound command (ARG: i, an item of the page's first list, or of the first
+//                       list in a model that it holds; i.j, item j of its group i)
 //   click HANDLER       run an event handler of the page, as its button would (e.g. OnPlayClicked)
 //   show                print the current page's view model (and its player, if it has one)
 //   wait SECONDS        let the app run (timers, loads)
@@ -13,6 +14,10 @@ using MCMS_Host;
 using Microsoft.Maui.Controls;
 
 var (shell, device) = HostApp.Start(Path.Combine(Path.GetTempPath(), "mcms-host"));
+// The splash page sends the app on: to the login, or with a stored token to the dashboard.
+for (int i = 0; i < 100 && shell.CurrentState?.Location.ToString() == "//ZALDENEX_SplashPage"; i++)
+    await Task.Delay(100);
+await Settle(shell);
 Console.WriteLine($"started at {shell.CurrentState?.Location}");
 
 
@@ -86,8 +91,13 @@ static void Player(Page page)
             Console.WriteLine($"  {f.Name}: {m.CurrentState} {m.Position}/{m.Duration} speed {m.Speed} volume {m.Volume:P0} mute {m.ShouldMute} aspect {m.Aspect} source {m.Source}");
 }
 
-static IList FirstList(object vm) =>
-    vm.GetType().GetProperties().Select(p => p.GetValue(vm)).OfType<IList>().FirstOrDefault();
+// The first list of the view model, else the first one inside a model that it holds (e.g. Student.results).
+static IList FirstList(object vm)
+{
+    var values = vm.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => p.GetValue(vm)).ToList();
+    return values.OfType<IList>().FirstOrDefault() ??
+        values.Where(v => v?.GetType().Namespace == "MCMS_APP.Modules").Select(FirstList).FirstOrDefault(l => l != null);
+}
 
 static void Show(object vm)
 {

@@ -49,11 +49,20 @@ public class AppTests : IDisposable
         shell.Navigation.NavigationStack.LastOrDefault() ??
         ((IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
 
+    // The host's start: the splash page sends the app on by itself.
+    static async Task<(Shell, DeviceStandIn)> Start(string folder)
+    {
+        var (shell, device) = HostApp.Start(folder);
+        for (int i = 0; i < 100 && shell.CurrentState.Location.ToString() == "//ZALDENEX_SplashPage"; i++)
+            await Task.Delay(100);
+        return (shell, device);
+    }
+
     [Fact]
     public async Task Login_refuses_empty_and_wrong_then_opens_the_dashboard_and_shows_each_notice_once()
     {
-        var (shell, _) = HostApp.Start(Path.Combine(dir, "device"));
-        await shell.GoToAsync("//ZALDENEX_LoginPage");
+        var (shell, _) = await Start(Path.Combine(dir, "device"));
+        Assert.Equal("//ZALDENEX_LoginPage", shell.CurrentState.Location.ToString());
         var login = (MCMS_APP.ZALDENEX_LoginPageViewModel)Current(shell).BindingContext;
 
         await login.LoginCommand.ExecuteAsync(null);
@@ -75,5 +84,43 @@ public class AppTests : IDisposable
         await Task.Delay(2000);
         Assert.Single(LocalNotificationCenter.Current.Shown, n => n.Title == "جلسه اولیا");
         Assert.Single(ServiceHelper.GetService<MAUI_Dbcontext>().notifications.ToList(), n => n.not_guid == "not1");
+    }
+
+    [Fact]
+    public async Task A_stored_sign_in_starts_on_the_dashboard_whose_report_card_gallery_and_grades_open()
+    {
+        var folder = Path.Combine(dir, "device");
+        var (shell, device) = await Start(folder);
+        var login = (MCMS_APP.ZALDENEX_LoginPageViewModel)Current(shell).BindingContext;
+        (login.Uname, login.Pword) = ("0012345678", "stu-pass");
+        await login.LoginCommand.ExecuteAsync(null);
+
+        // A second start finds the token in the data folder.
+        (shell, device) = await Start(folder);
+        Assert.Equal("//ZALDENEX_Dashboard", shell.CurrentState.Location.ToString());
+        var dashboard = (MCMS_APP.Views.Dashboard.ZALDENEX_DashboardViewModel)Current(shell).BindingContext;
+
+        // The report-card tile opens the latest visible result, pictured on the portal's web site.
+        await dashboard.GotoResultCommand.ExecuteAsync("10");
+        var result = (MCMS_APP.ZALDENEX_Dashboard_ResultViewModel)Current(shell).BindingContext;
+        Assert.Equal("https://app.school-portal.example/Link/ResultPic/reg1/res1", result.CurResultPNG);
+        await shell.GoToAsync("..");
+
+        await dashboard.GotoGalleryCommand.ExecuteAsync(null);
+        var gallery = (MCMS_APP.ZALDENEX_Dashboard_GalleryViewModel)Current(shell).BindingContext;
+        await gallery.LoadGallery();
+        await gallery.OpenGalleryCommand.ExecuteAsync(Assert.Single(gallery.GalleryList));
+        Assert.Equal("https://app.school-portal.example/Link/GalleryPic/glf1", device.Opened.Last());
+        await shell.GoToAsync("..");
+
+        await dashboard.GradeListCommand.ExecuteAsync(null);
+        var lessons = (MCMS_APP.ZALDENEX_Dashboard_LessonsViewModel)Current(shell).BindingContext;
+        await lessons.LoadLessons();
+        await lessons.doActionCommand.ExecuteAsync(lessons.LessonList[0]);
+        var grades = (MCMS_APP.Views.Dashboard.ZALDENEX_Dashboard_GradeViewModel)Current(shell).BindingContext;
+        for (int i = 0; i < 50 && grades.GradeList.Count == 0; i++) await Task.Delay(100);
+        Assert.Equal(2, grades.GradeList.Count);
+        await shell.GoToAsync("..");
+        Assert.Equal("//ZALDENEX_Dashboard/ZALDENEX_Dashboard_Lessons", shell.CurrentState.Location.ToString());
     }
 }

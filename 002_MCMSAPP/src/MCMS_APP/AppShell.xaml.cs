@@ -13,7 +13,6 @@ public partial class AppShell : Shell
 
         // Each string is the route name used for navigation and must match the name passed when
         // navigating to that page.
-        Routing.RegisterRoute("ZALDENEX_Dashboard", typeof(Views.Dashboard.ZALDENEX_Dashboard));
         Routing.RegisterRoute("ZALDENEX_Dashboard_Absence", typeof(Views.Dashboard.ZALDENEX_Dashboard_Absence));
         Routing.RegisterRoute("ZALDENEX_Dashboard_Consent", typeof(Views.Dashboard.ZALDENEX_Dashboard_Consent));
         Routing.RegisterRoute("ZALDENEX_Dashboard_Discipline", typeof(Views.Dashboard.ZALDENEX_Dashboard_Discipline));

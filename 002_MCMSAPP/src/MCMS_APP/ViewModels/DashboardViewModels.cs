@@ -113,11 +113,11 @@ namespace MCMS_APP
     {
         public ZALDENEX_Dashboard_ResultViewModel(MRK_Restful restful) : base(restful) { }
         [ObservableProperty] string _curResultPNG;
-        /// <summary>The report card of the chosen result, as the server's picture of it.</summary>
+        /// <summary>The report card of the chosen result, as the school portal's web site pictures it.</summary>
         public void ApplyQueryAttributes(IDictionary<string, object> query)
         {
             if (query.TryGetValue("result", out var result) && result is Result res)
-                CurResultPNG = $"{restful.API_URL}/Link/ResultPic/{MRK_RemoteService.CurStudent?.stu_reg}/{res.res_id}";
+                CurResultPNG = $"https://app.school-portal.example/Link/ResultPic/{MRK_RemoteService.CurStudent?.stu_reg}/{res.res_id}";
         }
         [RelayCommand]
         Task Download() => Launcher.Default.OpenAsync(CurResultPNG);
@@ -152,8 +152,11 @@ namespace MCMS_APP.Views.Dashboard
         [RelayCommand] Task GotoGallery() => Shell.Current.GoToAsync("ZALDENEX_Dashboard_Gallery");
         [RelayCommand] Task GotoMessage() => Shell.Current.GoToAsync("ZALDENEX_Dashboard_Message");
         [RelayCommand] Task GotoNews() => Shell.Current.GoToAsync("ZALDENEX_Dashboard_News");
+        /// <summary>Opens the tapped result, or from the report-card tile the student's latest one.</summary>
         [RelayCommand]
-        Task GotoResult(Result result) => Shell.Current.GoToAsync("ZALDENEX_Dashboard_Result", new Dictionary<string, object> { ["result"] = result });
+        Task GotoResult(object item) => (item as Result ?? Student?.results.MaxBy(r => r.res_date)) is { } result
+            ? Shell.Current.GoToAsync("ZALDENEX_Dashboard_Result", new Dictionary<string, object> { ["result"] = result })
+            : Task.CompletedTask;
         [RelayCommand]
         async Task LogOut()
         {
