@@ -155,4 +155,11 @@ public static class HostApp
         ((Microsoft.Maui.Controls.IShellContentController)shell.CurrentItem.CurrentItem.CurrentItem).GetOrCreateContent();
         return (shell, device);
     }
+
+    /// <summary>Waits for the splash page to send the app on: to the login, or with a stored token to the dashboard.</summary>
+    public static async Task LeaveSplash(Microsoft.Maui.Controls.Shell shell)
+    {
+        for (int i = 0; i < 100 && shell.CurrentState?.Location.ToString() == "//ZALDENEX_SplashPage"; i++)
+            await Task.Delay(100);
+    }
 }

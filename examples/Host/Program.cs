@@ -14,9 +14,7 @@ using MCMS_Host;
 using Microsoft.Maui.Controls;
 
 var (shell, device) = HostApp.Start(Path.Combine(Path.GetTempPath(), "mcms-host"));
-// The splash page sends the app on: to the login, or with a stored token to the dashboard.
-for (int i = 0; i < 100 && shell.CurrentState?.Location.ToString() == "//ZALDENEX_SplashPage"; i++)
-    await Task.Delay(100);
+await HostApp.LeaveSplash(shell);
 await Settle(shell);
 Console.WriteLine($"started at {shell.CurrentState?.Location}");
 

@@ -53,8 +53,7 @@ public class AppTests : IDisposable
     static async Task<(Shell, DeviceStandIn)> Start(string folder)
     {
         var (shell, device) = HostApp.Start(folder);
-        for (int i = 0; i < 100 && shell.CurrentState.Location.ToString() == "//ZALDENEX_SplashPage"; i++)
-            await Task.Delay(100);
+        await HostApp.LeaveSplash(shell);
         return (shell, device);
     }
 
