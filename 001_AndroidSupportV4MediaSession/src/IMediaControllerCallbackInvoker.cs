@@ -91,6 +91,18 @@ namespace Android.Support.V4.Media.Session {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		/// <summary>
+		/// Deletes the global class reference that the constructor made, once, before the base
+		/// class lets the handle go.
+		/// </summary>
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 
 		/// <summary>
 		/// Static, so one delegate serves every instance; null until its handler getter first runs.

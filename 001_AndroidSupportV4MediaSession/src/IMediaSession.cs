@@ -9,8 +9,8 @@ namespace Android.Support.V4.Media.Session {
 	internal class IMediaSessionInvoker : Java.Lang.Object, global::Android.Support.V4.Media.Session.IMediaSession {
 		/// <summary>
 		/// Global reference to the runtime class of the wrapped object, set once in the
-		/// constructor. Every method ID in this class is looked up against it, and it is also what
-		/// ThresholdClass reports.
+		/// constructor and deleted in Dispose. Every method ID in this class is looked up against it,
+		/// and it is also what ThresholdClass reports.
 		/// </summary>
 		IntPtr class_ref;
 
@@ -78,6 +78,18 @@ namespace Android.Support.V4.Media.Session {
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		/// <summary>
+		/// Deletes the global class reference that the constructor made, once, before the base
+		/// class lets the handle go.
+		/// </summary>
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
 		}
 
 		/// <summary>
