@@ -93,17 +93,25 @@ public class HostHandler(IServiceProvider services) : Microsoft.Maui.IViewHandle
     public void SetMauiContext(Microsoft.Maui.IMauiContext mauiContext) => MauiContext = mauiContext;
     public void SetVirtualView(Microsoft.Maui.IElement view) => VirtualView = view;
     public void UpdateValue(string property) { }
-    public void Invoke(string command, object args = null) { }
+    /// <summary>The commands that the app gave its host, such as the application's "Terminate" (quit).</summary>
+    public List<string> Invoked { get; } = new();
+    public void Invoke(string command, object args = null)
+    {
+        Invoked.Add(command);
+        if (VirtualView is Microsoft.Maui.IApplication) Console.WriteLine($"app: {command}");
+    }
     public void DisconnectHandler() { }
 }
 
 /// <summary>
-/// The device's alert dialog: records each alert and answers it with its cancel button. MAUI asks
-/// for it by an internal interface, so the host hands in a proxy.
+/// The device's alert dialog: records each alert and answers it as <see cref="Answer"/> says. MAUI
+/// asks for it by an internal interface, so the host hands in a proxy.
 /// </summary>
 public class Alerts : System.Reflection.DispatchProxy
 {
     public static List<string> Shown { get; } = new();
+    /// <summary>"cancel" (the cancel button), "accept" (an alert's accept button) or "dismiss" (a tap beside an action sheet).</summary>
+    public static string Answer { get; set; } = "cancel";
     static readonly Type Subscription = typeof(Microsoft.Maui.Controls.Page).Assembly
         .GetType("Microsoft.Maui.Controls.Platform.IAlertManagerSubscription");
 
@@ -117,10 +125,10 @@ public class Alerts : System.Reflection.DispatchProxy
         {
             lock (Shown) Shown.Add($"{alert.Title}: {alert.Message}");
             Console.WriteLine($"alert: {alert.Title}: {alert.Message}");
-            alert.SetResult(false);
+            alert.SetResult(Answer == "accept");
         }
         else if (args[1] is Microsoft.Maui.Controls.Internals.ActionSheetArguments sheet)
-            sheet.SetResult(sheet.Cancel);
+            sheet.SetResult(Answer == "dismiss" ? null : sheet.Cancel);
         return null;
     }
 
@@ -148,6 +156,8 @@ public static class HostApp
         window.Handler = new HostHandler(services);
         var shell = (Microsoft.Maui.Controls.Shell)window.Page;
         shell.Handler = new HostHandler(services);
+        // The platform gives each page that it shows a handler, which a page's dialogs wait for.
+        shell.Navigated += (s, e) => { if (shell.CurrentPage is { } page) page.Handler ??= new HostHandler(services); };
         // The platform's part of showing the window: its lifecycle, and the page of the current route,
         // whose appearing starts the app (the splash page).
         ((Microsoft.Maui.IWindow)window).Created();

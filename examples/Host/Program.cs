@@ -5,6 +5,8 @@
 //   run COMMAND [ARG]   run a bound command (ARG: i, an item of the page's first list, or of the first
 //                       list in a model that it holds; i.j, item j of its group i)
 //   click HANDLER       run an event handler of the page, as its button would (e.g. OnPlayClicked)
+//   back                press the device's back button
+//   answer HOW          answer the dialogs that follow: cancel (the default), accept, or dismiss
 //   show                print the current page's view model (and its player, if it has one)
 //   wait SECONDS        let the app run (timers, loads)
 using System.Collections;
@@ -53,6 +55,14 @@ while ((line = Console.ReadLine()) != null)
                 page.GetType().GetMethod(words[1], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(page, [page, EventArgs.Empty]);
                 Player(page);
+                break;
+            case "back":
+                shell.SendBackButtonPressed();
+                await Settle(shell);
+                Console.WriteLine($"at {shell.CurrentState.Location}");
+                break;
+            case "answer":
+                Alerts.Answer = words[1];
                 break;
             case "show":
                 Show(vm);

@@ -18,11 +18,12 @@ public class AppTests : IDisposable
 {
     readonly string dir = Path.Combine(Path.GetTempPath(), $"mcms-app-{Guid.NewGuid():N}");
     readonly WebApplicationFactory<Program> server;
+    readonly string db;
 
     public AppTests()
     {
         Directory.CreateDirectory(dir);
-        var db = Path.Combine(dir, "server.db");
+        db = Path.Combine(dir, "server.db");
         server = new WebApplicationFactory<Program>().WithWebHostBuilder(b =>
             b.UseSetting("ConnectionStrings:MCMS", $"Data Source={db}"));
         server.UseKestrel(0);
@@ -83,6 +84,20 @@ public class AppTests : IDisposable
         await Task.Delay(2000);
         Assert.Single(LocalNotificationCenter.Current.Shown, n => n.Title == "جلسه اولیا");
         Assert.Single(ServiceHelper.GetService<MAUI_Dbcontext>().notifications.ToList(), n => n.not_guid == "not1");
+        Assert.NotNull(Android.Content.Context.RunningServices.OfType<MCMS_APP.CatchNotificationService>().Single().ForegroundNotification);
+
+        // Stopped, the service polls no more.
+        using (var connection = new SqliteConnection($"Data Source={db}"))
+        {
+            connection.Open();
+            using var cmd = connection.CreateCommand();
+            cmd.CommandText = "INSERT INTO schools_register_notification (not_id, not_register, not_title, not_message, not_type, not_channel, not_date, not_expire, not_recived) " +
+                "VALUES ('not2', 'reg1', 'تعطیلی', 'فردا تعطیل است', 'message', 8, '2026-12-02 09:00:00', '2099-01-01 00:00:00', '0001-01-01 00:00:00')";
+            cmd.ExecuteNonQuery();
+        }
+        ServiceHelper.GetService<MCMS_APP.IService>().Stop();
+        await Task.Delay(11000);
+        Assert.DoesNotContain(LocalNotificationCenter.Current.Shown, n => n.Title == "تعطیلی");
     }
 
     [Fact]
@@ -121,5 +136,33 @@ public class AppTests : IDisposable
         Assert.Equal(2, grades.GradeList.Count);
         await shell.GoToAsync("..");
         Assert.Equal("//ZALDENEX_Dashboard/ZALDENEX_Dashboard_Lessons", shell.CurrentState.Location.ToString());
+        await shell.GoToAsync("..");
+
+        // A video's aspect sheet closed beside its buttons leaves the aspect as it was.
+        await shell.GoToAsync("ZALDENEX_Dashboard_Videos_Show", new Dictionary<string, object> { ["video"] = new MCMS_APP.Modules.Video { cnt_url = "http://localhost/v.mp4" } });
+        var video = Current(shell);
+        Alerts.Answer = "dismiss";
+        video.GetType().GetMethod("ChangeAspectClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(video, [video, EventArgs.Empty]);
+        await Task.Delay(500);
+        Assert.Equal(Aspect.AspectFit, video.FindByName<CommunityToolkit.Maui.Views.MediaElement>("myMediaElement").Aspect);
+
+        // Back, confirmed, pops a page, and on the dashboard leaves the app.
+        Alerts.Answer = "accept";
+        shell.SendBackButtonPressed();
+        await Task.Delay(500);
+        Assert.Equal("//ZALDENEX_Dashboard", shell.CurrentState.Location.ToString());
+        shell.SendBackButtonPressed();
+        Alerts.Answer = "cancel";
+        Assert.Contains("Terminate", ((HostHandler)Application.Current.Handler).Invoked);
+
+        // With the server out of reach, the stored sign-in starts on the login page, whose sign-in says why it fails.
+        server.Dispose();
+        (shell, _) = await Start(folder);
+        Assert.Equal("//ZALDENEX_LoginPage", shell.CurrentState.Location.ToString());
+        login = (MCMS_APP.ZALDENEX_LoginPageViewModel)Current(shell).BindingContext;
+        (login.Uname, login.Pword) = ("0012345678", "stu-pass");
+        await login.LoginCommand.ExecuteAsync(null);
+        Assert.Equal("//ZALDENEX_LoginPage", shell.CurrentState.Location.ToString());
+        await Task.Delay(1000); // the start's other check of the token ends meanwhile
     }
 }

@@ -35,9 +35,10 @@ public class ServerTests : IDisposable
         File.Delete(dbPath);
     }
 
-    async Task<Service_Response<T>> Get<T>(string url, string token = null)
+    async Task<Service_Response<T>> Get<T>(string url, string token = null, Dictionary<string, string> form = null)
     {
-        var request = new HttpRequestMessage(HttpMethod.Get, url);
+        var request = new HttpRequestMessage(form == null ? HttpMethod.Get : HttpMethod.Post, url);
+        if (form != null) request.Content = new FormUrlEncodedContent(form);
         request.Headers.Add("DeviceID", "test-device");
         request.Headers.Add("DeviceName", "test");
         if (token != null) request.Headers.Add("Token", token);
@@ -45,13 +46,16 @@ public class ServerTests : IDisposable
         return await answer.Content.ReadFromJsonAsync<Service_Response<T>>();
     }
 
-    async Task<string> SignIn(string password = "stu-pass") =>
-        (await Get<Student>($"Api/get_login?Uname=0012345678&Pword={password}")).model.stu_token;
+    // Sign-in posts its form, as the app does.
+    Task<Service_Response<Student>> Login(string uname, string password) =>
+        Get<Student>("Api/get_login", form: new() { ["Uname"] = uname, ["Pword"] = password });
+
+    async Task<string> SignIn(string password = "stu-pass") => (await Login("0012345678", password)).model.stu_token;
 
     [Fact]
     public async Task Login_gives_the_student_of_the_year_and_a_token_that_get_token_accepts()
     {
-        var login = await Get<Student>("Api/get_login?Uname=0012345678&Pword=stu-pass");
+        var login = await Login("0012345678", "stu-pass");
         Assert.True(login.result);
         Assert.Equal("سارا", login.model.stu_firstname);
         Assert.Equal("دهم ریاضی", login.model.stu_class);
@@ -62,6 +66,10 @@ public class ServerTests : IDisposable
         var token = await Get<Student>("Api/get_token", login.model.stu_token);
         Assert.True(token.result);
         Assert.Equal("reg1", token.model.stu_reg);
+
+        // The password is never taken from the address.
+        var get = await client.GetAsync("Api/get_login?Uname=0012345678&Pword=stu-pass");
+        Assert.Equal(System.Net.HttpStatusCode.MethodNotAllowed, get.StatusCode);
     }
 
     [Theory]
@@ -71,13 +79,13 @@ public class ServerTests : IDisposable
         Assert.False(string.IsNullOrEmpty(await SignIn(password)));
 
     [Theory]
-    [InlineData("Api/get_login?Uname=0012345678&Pword=wrong")]
-    [InlineData("Api/get_login?Uname=0012345678&Pword=")]
-    [InlineData("Api/get_login?Uname=&Pword=stu-pass")]
-    [InlineData("Api/get_login?Uname=9999999999&Pword=stu-pass")]
-    public async Task A_wrong_or_empty_sign_in_is_refused_with_a_message(string url)
+    [InlineData("0012345678", "wrong")]
+    [InlineData("0012345678", "")]
+    [InlineData("", "stu-pass")]
+    [InlineData("9999999999", "stu-pass")]
+    public async Task A_wrong_or_empty_sign_in_is_refused_with_a_message(string uname, string password)
     {
-        var login = await Get<Student>(url);
+        var login = await Login(uname, password);
         Assert.False(login.result);
         Assert.False(string.IsNullOrEmpty(login.message));
         Assert.Null(login.model);

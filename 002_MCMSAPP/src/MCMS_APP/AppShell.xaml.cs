@@ -34,9 +34,12 @@ public partial class AppShell : Shell
         {
             if (await DisplayAlert("Leave lobby?", "Are you sure you want to leave the lobby?", "Yes", "No"))
             {
-                // Only a confirmed answer pops the page; declining leaves the navigation stack as
-                // it was.
-                await Navigation.PopAsync();
+                // Only a confirmed answer pops the page, or on the first page leaves the app;
+                // declining leaves the navigation stack as it was.
+                if (Navigation.NavigationStack.Count > 1)
+                    await Navigation.PopAsync();
+                else
+                    Application.Current?.Quit();
             }
         });
 

@@ -25,6 +25,8 @@ public class CatchNotificationService : Service, IService
     string NOTIFICATION_CHANNEL_NAME = "Maktab CMS MStudent";
 
     private System.Timers.Timer _timer;
+    // 1 while a tick runs, so that a slow tick and the next one don't share the DbContext.
+    private int _busy;
 
     public MRK_Restful restful => new();
     /// <summary>
@@ -33,11 +35,12 @@ public class CatchNotificationService : Service, IService
     public MAUI_Dbcontext _Contexte { get; set; } = null;
 
     /// <summary>
-    /// Runs every 10 seconds and once directly at start. Any exception is written to the console
-    /// and ends only this tick; the next tick tries again.
+    /// Runs every 10 seconds and once directly at start, skipped while the last one still runs. Any
+    /// exception is written to the console and ends only this tick; the next tick tries again.
     /// </summary>
     private async void OnTimedEvent(Object source, ElapsedEventArgs e)
     {
+        if (Interlocked.Exchange(ref _busy, 1) == 1) { return; }
         try
         {
             var authinticated = await restful.IsAuthenticated();
@@ -84,6 +87,7 @@ public class CatchNotificationService : Service, IService
         {
             Console.WriteLine(exc.Message);
         }
+        finally { _busy = 0; }
     }
 
     private async void startForegroundService()
@@ -91,7 +95,8 @@ public class CatchNotificationService : Service, IService
         _Contexte = new MAUI_Dbcontext();
         _Contexte.Database.EnsureCreated();
 
-        // 10000 ms gives one poll every 10 seconds.
+        // 10000 ms gives one poll every 10 seconds; a second start replaces the timer of the first.
+        _timer?.Dispose();
         _timer = new System.Timers.Timer(10000);
         _timer.Elapsed += OnTimedEvent;
         _timer.Enabled = true;
@@ -127,8 +132,9 @@ public class CatchNotificationService : Service, IService
     public override StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId)
     {
         // These action strings must match the ones set in Start and Stop.
-        if (intent?.Action == "START_SERVICE")
+        if (intent == null || intent.Action == "START_SERVICE")
         {
+            CreateNotificationChannel();
             startForegroundService();
         }
         else if (intent?.Action == "STOP_SERVICE")
@@ -138,8 +144,15 @@ public class CatchNotificationService : Service, IService
             StopSelfResult(startId);
         }
         // Sticky lets Android restart the service after it is killed. The restart intent is null,
-        // so neither branch runs.
+        // which starts the polling again.
         return StartCommandResult.Sticky;
+    }
+
+    public override void OnDestroy()
+    {
+        // The polling ends with the service.
+        _timer?.Dispose();
+        base.OnDestroy();
     }
 
     public void Start()

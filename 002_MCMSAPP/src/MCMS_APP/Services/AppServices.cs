@@ -10,9 +10,14 @@ namespace MCMS_APP.Services
         public DbSet<Modules.Setting> settings { get; set; }
         public MAUI_Dbcontext()
         {
-            if (Database.EnsureCreated() && Database.GetPendingMigrations().Any())
+            // With migrations they build and update the database, else it is created from the model.
+            if (Database.GetMigrations().Any())
             {
                 Database.Migrate();
+            }
+            else
+            {
+                Database.EnsureCreated();
             }
         }
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)

@@ -37,7 +37,12 @@ namespace MCMS_APP.Services
         }
         public async void ReloadAuthenticator()
         {
-            var pr = await IsAuthenticated();
+            // Nothing awaits this call, so a server that can't be reached must not end the app.
+            try
+            {
+                var pr = await IsAuthenticated();
+            }
+            catch { }
         }
         public async Task<bool> SetAuthenticator(string token)
         {
@@ -166,7 +171,8 @@ namespace MCMS_APP.Services
 
         public async Task<Service_Response<Modules.Student>> Login(string Uname, string Pword)
         {
-            return await client.GetJsonAsync<Service_Response<Modules.Student>>("Api/get_login", new { Uname, Pword });
+            // The password goes in the body of a POST, not in the address.
+            return await client.PostAsync<Service_Response<Modules.Student>>(new RestRequest("Api/get_login").AddParameter("Uname", Uname).AddParameter("Pword", Pword));
         }
         public async Task<Service_Response> Recovery(string natCode, string Mobile)
         {

@@ -1,11 +1,13 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using MCMS_APP.Services;
+using MrKiani.IR;
 
 namespace MCMS_APP;
 
 /// <summary>
-/// On start, a stored token that the server accepts leads to the dashboard, else to the login page.
+/// On start, a stored token that the server accepts leads to the dashboard, else (also when the
+/// server can't be reached) to the login page.
 /// </summary>
 public partial class ZALDENEX_SplashPageViewModel : BaseViewModel
 {
@@ -20,7 +22,9 @@ public partial class ZALDENEX_SplashPageViewModel : BaseViewModel
     [RelayCommand]
     async Task Start()
     {
-        var student = await restful.LoadStudent();
+        Service_Response<Modules.Student> student = null;
+        try { student = await restful.LoadStudent(); }
+        catch { }
         if (student != null && student.result)
         {
             MRK_RemoteService.CurStudent = student.model;
@@ -67,6 +71,7 @@ public partial class ZALDENEX_LoginPageViewModel : BaseViewModel
             notifications.Start();
             await Shell.Current.GoToAsync("//ZALDENEX_Dashboard");
         }
+        catch (Exception e) { await Shell.Current.DisplayAlert("ورود", e.Message, "باشه"); }
         finally { IsBusy = false; }
     }
 

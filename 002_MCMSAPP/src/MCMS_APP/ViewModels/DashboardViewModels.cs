@@ -26,6 +26,11 @@ namespace MCMS_APP
                 await Shell.Current.DisplayAlert(Title ?? "", answer?.message, "باشه");
                 return default;
             }
+            catch (Exception e)
+            {
+                await Shell.Current.DisplayAlert(Title ?? "", e.Message, "باشه");
+                return default;
+            }
             finally { IsBusy = false; }
         }
 

@@ -52,8 +52,8 @@ public class ApiController : ControllerBase
         return new Service_Response<T>(await load(reg));
     }
 
-    [HttpGet("get_login")]
-    public async Task<ActionResult<Service_Response<Student>>> get_login(string Uname = "", string Pword = "")
+    [HttpPost("get_login")]
+    public async Task<ActionResult<Service_Response<Student>>> get_login([FromForm] string Uname = "", [FromForm] string Pword = "")
     {
         if (string.IsNullOrEmpty(Uname) || string.IsNullOrEmpty(Pword))
             return new Service_Response<Student>("نام کاربری و رمز عبور را وارد کنید !");

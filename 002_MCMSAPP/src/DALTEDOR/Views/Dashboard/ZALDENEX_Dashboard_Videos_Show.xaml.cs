@@ -158,8 +158,9 @@ public partial class ZALDENEX_Dashboard_Videos_Show : ContentPage
         // Options to display in the action sheet
         var resultAction = await DisplayActionSheet("انتخاب سایز فیلم", "انصراف", null, new[] { Aspect.AspectFit.ToString(), Aspect.AspectFill.ToString(), Aspect.Fill.ToString() });
 
-        // This must match the cancel text passed to the action sheet above.
-        if (resultAction.Equals("انصراف"))
+        // This must match the cancel text passed to the action sheet above; a sheet dismissed
+        // beside its buttons gives null.
+        if (resultAction == null || resultAction.Equals("انصراف"))
         {
             return;
         }
