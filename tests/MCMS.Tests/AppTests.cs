@@ -28,15 +28,19 @@ public class AppTests : IDisposable
             b.UseSetting("ConnectionStrings:MCMS", $"Data Source={db}"));
         server.UseKestrel(0);
         server.StartServer();
-        using (var connection = new SqliteConnection($"Data Source={db}"))
-        {
-            connection.Open();
-            using var cmd = connection.CreateCommand();
-            cmd.CommandText = File.ReadAllText("school.sql");
-            cmd.ExecuteNonQuery();
-        }
+        Execute(File.ReadAllText("school.sql"));
         var address = server.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
         Environment.SetEnvironmentVariable("MCMS_API_URL", address);
+    }
+
+    // Writes rows straight into the server's database, as a school does.
+    void Execute(string sql)
+    {
+        using var connection = new SqliteConnection($"Data Source={db}");
+        connection.Open();
+        using var cmd = connection.CreateCommand();
+        cmd.CommandText = sql;
+        cmd.ExecuteNonQuery();
     }
 
     public void Dispose()
@@ -87,14 +91,8 @@ public class AppTests : IDisposable
         Assert.NotNull(Android.Content.Context.RunningServices.OfType<MCMS_APP.CatchNotificationService>().Single().ForegroundNotification);
 
         // Stopped, the service polls no more.
-        using (var connection = new SqliteConnection($"Data Source={db}"))
-        {
-            connection.Open();
-            using var cmd = connection.CreateCommand();
-            cmd.CommandText = "INSERT INTO schools_register_notification (not_id, not_register, not_title, not_message, not_type, not_channel, not_date, not_expire, not_recived) " +
-                "VALUES ('not2', 'reg1', 'تعطیلی', 'فردا تعطیل است', 'message', 8, '2026-12-02 09:00:00', '2099-01-01 00:00:00', '0001-01-01 00:00:00')";
-            cmd.ExecuteNonQuery();
-        }
+        Execute("INSERT INTO schools_register_notification (not_id, not_register, not_title, not_message, not_type, not_channel, not_date, not_expire, not_recived) " +
+            "VALUES ('not2', 'reg1', 'تعطیلی', 'فردا تعطیل است', 'message', 8, '2026-12-02 09:00:00', '2099-01-01 00:00:00', '0001-01-01 00:00:00')");
         ServiceHelper.GetService<MCMS_APP.IService>().Stop();
         await Task.Delay(11000);
         Assert.DoesNotContain(LocalNotificationCenter.Current.Shown, n => n.Title == "تعطیلی");
