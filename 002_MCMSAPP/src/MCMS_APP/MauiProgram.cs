@@ -101,8 +101,7 @@ public static class MauiProgram
 
 
 
-        MauiAppBuilder mauiAppBuilder = builder;
-        var app = mauiAppBuilder.Build();
+        var app = builder.Build();
         Services = app.Services;
 
 

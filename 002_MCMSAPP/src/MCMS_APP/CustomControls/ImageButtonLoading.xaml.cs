@@ -25,15 +25,15 @@ public partial class ImageButtonLoading : Frame
     /// </summary>
     private static void StartLoadingPropertyChanged(BindableObject bindable, object oldValue, object newValue)
     {
-        var Image = (ImageButtonLoading)bindable;
+        var button = (ImageButtonLoading)bindable;
         if (newValue != null)
         {
             // A true value shows LoadingText and a false one restores Text. The XAML triggers
             // disable the frame while this is true.
             if ((bool)newValue)
-                Image.btn_text.Text = Image.LoadingText;
+                button.btn_text.Text = button.LoadingText;
             else
-                Image.btn_text.Text = Image.Text;
+                button.btn_text.Text = button.Text;
 
         }
 

@@ -40,12 +40,11 @@ namespace MCMS_APP.Services
         {
             get
             {
-                string dinfo = DeviceInfo.DeviceType.ToString() + " " +
+                return DeviceInfo.DeviceType.ToString() + " " +
                                DeviceInfo.Manufacturer + " " +
                                DeviceInfo.Idiom.ToString() + " " +
                                DeviceInfo.Platform.ToString() + " (" +
                                DeviceInfo.Version?.ToString() + ")";
-                return dinfo;
             }
         }
         public static string GetDatabasePath

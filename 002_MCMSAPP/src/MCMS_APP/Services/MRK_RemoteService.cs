@@ -20,14 +20,14 @@ namespace MCMS_APP.Services
         {
             get
             {
-                var clientOptions = new RestClient(new RestClientOptions(API_URL));
+                var restClient = new RestClient(new RestClientOptions(API_URL));
 
-                clientOptions.AddDefaultHeader("DeviceID", AppServices.DeviceID);
-                clientOptions.AddDefaultHeader("DeviceName", AppServices.DeviceName);
+                restClient.AddDefaultHeader("DeviceID", AppServices.DeviceID);
+                restClient.AddDefaultHeader("DeviceName", AppServices.DeviceName);
 
                 if (!string.IsNullOrEmpty(API_TOKEN))
-                    clientOptions.AddDefaultHeader("Token", API_TOKEN);
-                return clientOptions;
+                    restClient.AddDefaultHeader("Token", API_TOKEN);
+                return restClient;
             }
         }
 
@@ -40,7 +40,7 @@ namespace MCMS_APP.Services
             // Nothing awaits this call, so a server that can't be reached must not end the app.
             try
             {
-                var pr = await IsAuthenticated();
+                await IsAuthenticated();
             }
             catch { }
         }
@@ -59,8 +59,8 @@ namespace MCMS_APP.Services
             API_TOKEN = await SecureStorage.Default.GetAsync("oauth_token");
             if (API_TOKEN != null && !string.IsNullOrEmpty(API_TOKEN))
             {
-                var restClient = await client.GetJsonAsync<Service_Response<Modules.Student>>("Api/get_token");
-                if (restClient != null && restClient.result == true)
+                var response = await client.GetJsonAsync<Service_Response<Modules.Student>>("Api/get_token");
+                if (response != null && response.result == true)
                 {
                     return true;
                 }
